@@ -1,0 +1,11 @@
+namespace RainbowDash
+{
+    /// <summary>
+    /// For entities that react to the fast forward control being held and released.
+    /// </summary>
+    public interface IFastForwardable
+    {
+        void onFastForwardPressed();
+        void onFastForwardReleased();
+    }
+}

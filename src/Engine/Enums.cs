@@ -86,5 +86,5 @@ namespace Engine
     };
 
 	//Controllers
-	public enum MouseButtons { LeftButton, RightButton, MiddleButton, XButton1, XButton2 }
+	public enum MouseButtons { Left, Right, Middle, XButton1, XButton2 }
 }

@@ -111,6 +111,9 @@ namespace Engine
 
             ContentHolder.Init(this);
 
+            new FullscreenModeMonitor();
+            new MousePointerMonitor();
+
             new Room_Play()
             {
                 Persistent = false

@@ -38,7 +38,7 @@ namespace Engine
             spriteBatch.Draw(RectangleTexture,
                 new Vector2(rectangle.X - origin.X,
                             rectangle.Y - origin.Y),
-                null, null, null, 0f, new Vector2(rectangle.Width, rectangle.Height), color, SpriteEffects.None, layerDepth);
+                null, color, 0f, Vector2.Zero, new Vector2(rectangle.Width, rectangle.Height), SpriteEffects.None, layerDepth);
         }
 
         public static void Draw(SpriteBatch spriteBatch, float x, float y, float width, float height, Color color, float origin_x = 0, float origin_y = 0, float layerDepth = 0)

@@ -27,7 +27,7 @@ namespace Engine
         {
             // Offset shifts the drawn position without moving Origin. A null source rectangle
             // draws the whole texture.
-            spriteBatch.Draw(Texture, position + Offset, null, null, Origin, Orientation, Scale, Color * (Alpha / 255), SpriteEffects.None, Depth);
+            spriteBatch.Draw(Texture, position + Offset, null, Color * (Alpha / 255), Orientation, Origin, Scale, SpriteEffects.None, Depth);
         }
 
         /// <summary>

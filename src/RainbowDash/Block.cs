@@ -38,7 +38,7 @@ namespace RainbowDash
 		public override void onDraw(SpriteBatch spriteBatch)
 		{
 			base.onDraw(spriteBatch);
-			RectangleDrawer.Draw(spriteBatch, Position.X, Position.Y, Width, Height, GetCurrentColor(), depth: _depth);
+			RectangleDrawer.Draw(spriteBatch, Position.X, Position.Y, Width, Height, GetCurrentColor(), layerDepth: _depth);
 		}
 
 		public Color GetCurrentColor()

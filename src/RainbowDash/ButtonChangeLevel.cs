@@ -53,7 +53,7 @@ namespace RainbowDash
 			else
 			{
 				Texture2D infinity = ContentHolder.Get(AvailableTextures.infinity);
-				spriteBatch.Draw(infinity, new Vector2(Position.X - infinity.Width / 2f, Position.Y - infinity.Height / 2), null, null, null, 0, null, Settings.CurrentColorPalette.UIColors[0], SpriteEffects.None, _sprite.Depth - 0.0002f);
+				spriteBatch.Draw(infinity, new Vector2(Position.X - infinity.Width / 2f, Position.Y - infinity.Height / 2), null, Settings.CurrentColorPalette.UIColors[0], 0, Vector2.Zero, 1f, SpriteEffects.None, _sprite.Depth - 0.0002f);
 			}
 		}
 

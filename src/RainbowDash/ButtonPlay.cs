@@ -72,7 +72,7 @@ namespace RainbowDash
             base.onMouseDown(e);
 
             // Only a left click inside the collider counts.
-            if (e.Button == MouseEventArgs.MouseButtons.Left && CollisionChecking.Check(e.Position, Collider))
+            if (e.Button == MouseButtons.Left && CollisionChecking.Check(e.Position, Collider))
             {
                 play();
             }

@@ -113,7 +113,7 @@ namespace RainbowDash
         {
             base.onMouseDown(e);
 
-            if (e.Button == MouseEventArgs.MouseButtons.Left && CollisionChecking.Check(e.Position, Collider))
+            if (e.Button == MouseButtons.Left && CollisionChecking.Check(e.Position, Collider))
             {
                 replay();
             }

@@ -37,11 +37,16 @@ namespace RainbowDash
 		/// <summary>
 		/// Draws text aligned around the given position. A null text is drawn as empty, and a font
 		/// size scales the font to that pixel height, e.g. 24 on a 48-high font gives scale 0.5.
+		/// A line spacing is set on the font for this one draw.
 		/// </summary>
-		public static void DrawString(this SpriteBatch spriteBatch, SpriteFont font, string text, Vector2 position, Color color, HAlignment halign = HAlignment.Left, VAlignment valign = VAlignment.Top, float? font_size = null, float depth = 0.5f)
+		public static void DrawString(this SpriteBatch spriteBatch, SpriteFont font, string text, Vector2 position, Color color, HAlignment halign = HAlignment.Left, VAlignment valign = VAlignment.Top, float? font_size = null, float depth = 0.5f, float? lineSpacing = null)
 		{
 			if (text == null)
 				text = "";
+
+			int font_line_spacing = font.LineSpacing;
+			if (lineSpacing != null)
+				font.LineSpacing = (int)lineSpacing;
 
 			float font_scale;
 			if (font_size == null)
@@ -75,6 +80,7 @@ namespace RainbowDash
 			}
 
 			spriteBatch.DrawString(font, text, position, color, 0f, Vector2.Zero, font_scale, SpriteEffects.None, depth);
+			font.LineSpacing = font_line_spacing;
 		}
 
 		public static bool Invert(this bool boolean)

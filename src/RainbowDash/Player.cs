@@ -84,7 +84,7 @@ namespace RainbowDash
 			// Drawn 4% larger and shifted up-left by one pixel so it covers the trail stamp drawn
 			// under it on the canvas.
 			spriteBatch.Draw(BallTexture, new Vector2(Position.X - BallTexture.Width / 2 - 1, Position.Y - BallTexture.Height / 2 - 1),
-				null, null, null, 0, new Vector2(1.04f, 1.04f), Settings.CurrentColorPalette.GameplayColors[ColorIndex], SpriteEffects.None, 0.300f);
+				null, Settings.CurrentColorPalette.GameplayColors[ColorIndex], 0, Vector2.Zero, new Vector2(1.04f, 1.04f), SpriteEffects.None, 0.300f);
 		}
 
 		public void Jump()
@@ -309,7 +309,7 @@ namespace RainbowDash
 			// Skipped while paused so the ball doesn't keep stamping onto the same spot.
 			if (!EntityManager.IsPaused())
 				spriteBatch.Draw(BallTexture, new Vector2(Position.X - _offset.X - BallTexture.Width / 2,
-					Position.Y - _offset.Y - BallTexture.Height / 2), null, null, null, 0, null, Settings.CurrentColorPalette.GameplayColors[_tail_color_index], SpriteEffects.None, 1);
+					Position.Y - _offset.Y - BallTexture.Height / 2), null, Settings.CurrentColorPalette.GameplayColors[_tail_color_index], 0, Vector2.Zero, 1f, SpriteEffects.None, 1);
 		}
 	}
 }

@@ -234,7 +234,7 @@ namespace RainbowDash
 			// least seven gameplay colours.
 			for (var i = 0; i <= 6; i++)
 			{
-				spriteBatch.Draw(texture, new Vector2(_rectangle.Center.X - (texture.Width / 2), _rectangle.Y - texture.Height * 0.55f + (item_height * i)), null, null, null, 0, null, Settings.CurrentColorPalette.GameplayColors[i], Microsoft.Xna.Framework.Graphics.SpriteEffects.None, _depth - 0.0001f);
+				spriteBatch.Draw(texture, new Vector2(_rectangle.Center.X - (texture.Width / 2), _rectangle.Y - texture.Height * 0.55f + (item_height * i)), null, Settings.CurrentColorPalette.GameplayColors[i], 0, Vector2.Zero, 1f, Microsoft.Xna.Framework.Graphics.SpriteEffects.None, _depth - 0.0001f);
 			}
 		}
 

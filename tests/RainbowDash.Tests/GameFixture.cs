@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -103,6 +104,47 @@ namespace RainbowDash.Tests
         public void CallGame(string method)
         {
             typeof(Game).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Game, new object[] { new GameTime(_total, FrameTime) });
+        }
+
+        /// <summary>
+        /// A frame in which Space is held when the ball needs to jump: a gap or a wall ahead.
+        /// </summary>
+        public void AutoplayFrame()
+        {
+            Player player = First<Player>();
+            bool jump = false;
+            if (player != null)
+            {
+                float ahead = player.Position.X + player.Radius + 20, bottom = player.Position.Y + player.Radius;
+                var blocks = EntityManager.Entities.OfType<Block>().ToArray();
+                bool ground = blocks.Any(b => b.Position.X <= ahead && b.Position.X + b.Width >= ahead && b.Position.Y >= bottom - 5);
+                bool wall = blocks.Any(b => b.Position.X > player.Position.X && b.Position.X < ahead + 40 && b.Position.Y < bottom - 5 && b.Position.Y + b.Height > player.Position.Y - player.Radius);
+                jump = !ground || wall;
+            }
+            Frame(jump ? new[] { Keys.Space } : null);
+        }
+
+        public static Dictionary<PlayerIndex, GamePadState> Pad(params Buttons[] buttons)
+        {
+            return new Dictionary<PlayerIndex, GamePadState> { { PlayerIndex.One, new GamePadState(Vector2.Zero, Vector2.Zero, 0, 0, buttons) } };
+        }
+
+        /// <summary>
+        /// A touch that goes down at the point for one frame and is lifted the next.
+        /// </summary>
+        public void Tap(Vector2 point)
+        {
+            Frame(touches: new[] { new TouchLocation(1, TouchLocationState.Pressed, point) });
+            Frame(touches: new[] { new TouchLocation(1, TouchLocationState.Released, point) });
+        }
+
+        /// <summary>
+        /// A left click at the point.
+        /// </summary>
+        public void Click(Point point)
+        {
+            Frame(mouse: new MouseState(point.X, point.Y, 0, ButtonState.Pressed, ButtonState.Released, ButtonState.Released, ButtonState.Released, ButtonState.Released));
+            Frame(mouse: new MouseState(point.X, point.Y, 0, ButtonState.Released, ButtonState.Released, ButtonState.Released, ButtonState.Released, ButtonState.Released));
         }
 
         public static T First<T>() where T : Entity

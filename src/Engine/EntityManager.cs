@@ -107,8 +107,11 @@ namespace Engine
             if (fast_forward != _previous_keyboard.IsKeyDown(_fast_forward_key))
                 dispatch(active, e =>
                 {
-                    if (e is IFastForwardable fast_forwardable && fast_forward) { fast_forwardable.onFastForwardPressed(); }
-                    else if (e is IFastForwardable released) { released.onFastForwardReleased(); }
+                    if (e is IFastForwardable fast_forwardable)
+                    {
+                        if (fast_forward) { fast_forwardable.onFastForwardPressed(); }
+                        else { fast_forwardable.onFastForwardReleased(); }
+                    }
                 });
             _previous_keyboard = keyboard;
 
@@ -130,9 +133,10 @@ namespace Engine
 
             dispatch(active, e => e.onButton(gamepads));
             foreach (var gamepad in gamepads)
+            {
+                _previous_gamepads.TryGetValue(gamepad.Key, out GamePadState before);
                 foreach (Buttons button in Enum.GetValues<Buttons>())
                 {
-                    _previous_gamepads.TryGetValue(gamepad.Key, out GamePadState before);
                     if (button != 0 && gamepad.Value.IsButtonDown(button) && !before.IsButtonDown(button))
                     {
                         ButtonHasBeenPressed = true;
@@ -140,6 +144,7 @@ namespace Engine
                         dispatch(active, e => e.onButtonDown(new GamePadEventArgs(button)));
                     }
                 }
+            }
             _previous_gamepads = gamepads;
 
             touches = new TouchCollection(touches.Select(t => new TouchLocation(t.Id, t.State, GameRoot.BoxingViewport.PointToVirtual(t.Position))).ToArray());

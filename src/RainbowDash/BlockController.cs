@@ -98,7 +98,7 @@ namespace RainbowDash
 		/// </summary>
 		public Block GetFinalBlock()
 		{
-			return _blocks.OrderBy(block => block.Position.X + block.Width).LastOrDefault();
+			return _blocks.MaxBy(block => block.Position.X + block.Width);
 		}
 
 		/// <summary>

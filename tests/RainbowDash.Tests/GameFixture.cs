@@ -21,16 +21,17 @@ namespace RainbowDash.Tests
     /// Starts the game once, as Program.Main does, on a thread of its own that keeps its GL
     /// context; tests run their steps there and feed input through the engine's own dispatch.
     /// </summary>
-    public sealed class GameFixture
+    public sealed class GameFixture : IDisposable
     {
         public static readonly TimeSpan FrameTime = TimeSpan.FromTicks(TimeSpan.TicksPerSecond / 60);
         public GameRoot Game;
         private readonly BlockingCollection<Action> _work = new BlockingCollection<Action>();
         private TimeSpan _total;
+        private readonly string _save_home = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid());
 
         public GameFixture()
         {
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid()));
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", _save_home);
             new Thread(() => { foreach (Action action in _work.GetConsumingEnumerable()) action(); }) { IsBackground = true }.Start();
             Run(() =>
             {
@@ -43,6 +44,11 @@ namespace RainbowDash.Tests
         }
 
         public int ExitRequests;
+
+        public void Dispose()
+        {
+            if (Directory.Exists(_save_home)) { Directory.Delete(_save_home, true); }
+        }
 
         public void Run(Action action)
         {

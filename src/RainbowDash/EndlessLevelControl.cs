@@ -25,7 +25,6 @@ namespace RainbowDash
 		private ScrollingBackground scrolling_background;
 		private PauseControl pause_control;
 		private BlockController block_controller;
-		private ButtonMenu button_menu;
 		private EndlessModeScoreDrawer score_drawer;
 		private LevelEndDialog _level_end_dialog;
 		private EndlessSectionData[] _sections = Levels.EndlessLevelSections;
@@ -34,7 +33,6 @@ namespace RainbowDash
 		public EndlessLevelControl()
 		{
 			pause_control = new PauseControl();
-			button_menu = new ButtonMenu();
 			scrolling_background = new ScrollingBackground();
 			player = new Player(scrolling_background);
 			player.playerDied += onPlayerDied;
@@ -74,7 +72,6 @@ namespace RainbowDash
 		{
 			base.onDestroy();
 			if (pause_control != null) { pause_control.IsExpired = true; }
-			if (button_menu != null) { button_menu.IsExpired = true; }
 			if (player != null) { player.IsExpired = true; }
 			if (score_drawer != null) { score_drawer.IsExpired = true; }
 			if (scrolling_background != null) { scrolling_background.IsExpired = true; }

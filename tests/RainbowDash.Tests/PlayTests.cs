@@ -158,6 +158,7 @@ namespace RainbowDash.Tests
                 Assert.IsType<Room_Play_Endless>(RoomManager.CurrentRoom);
                 BlockController blocks = GameFixture.First<BlockController>();
                 Player player = GameFixture.First<Player>();
+                Assert.Null(GameFixture.First<ButtonMenu>());
                 var sections = new System.Collections.Generic.HashSet<object>();
                 for (int i = 0; i < 3000 && !player.IsExpired; i++)
                 {

@@ -35,6 +35,7 @@ namespace RainbowDash
 		private Vector2 _speed;
 		private bool _finished_level_mode;
 		private bool _touching_ground;
+		private int _ground_top;
 		private int _tail_color_index;
 
 		public Player(ScrollingBackground scrolling_background)
@@ -200,6 +201,9 @@ namespace RainbowDash
 		private void checkCollisions()
 		{
 			var collider = Collider;
+			// Lower than the top of the block it landed on, the ball has rolled off it and is in the air.
+			if (collider.Bottom > _ground_top)
+				_touching_ground = false;
 			var blocks = EntityManager.Entities.OfType<Block>();
 			if (blocks.Count() > 0)
 				foreach (var block in blocks)
@@ -218,7 +222,10 @@ namespace RainbowDash
 			Position += value;
 			processFriction(value, new Vector2(FRICTION_X, FRICTION_Y));
 			if (value.Y < 0 && saved_speed_y >= 0)
+			{
 				_touching_ground = true;
+				_ground_top = block.Collider.Top;
+			}
 			// The ball only changes colour when the block actually took a new colour. Only blocks
 			// with a point value raise the score.
 			if (block.SetColorIndex(ColorIndex))

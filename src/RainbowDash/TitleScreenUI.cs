@@ -139,8 +139,8 @@ namespace RainbowDash
             ok_button_shadow_sprite.AutoOrigin(DrawFrom.Center);
             ok_button_shadow_sprite.Offset.X = 6;
             ok_button_shadow_sprite.Offset.Y = -338 + corner_cutoff_offset;
-            // The shadow is one step behind the button, and 7 pixels lower to act as an edge.
-            ok_button_shadow_sprite.Depth = base_depth - 0.00060001f;
+            // The shadow is half a step behind the button, and 7 pixels lower to act as an edge.
+            ok_button_shadow_sprite.Depth = base_depth - 0.00055f;
 
             SpriteWithUIColorIndex ok_button_sprite = new SpriteWithUIColorIndex(purple_ui_texture, 3);
             ok_button_sprite.AutoOrigin(DrawFrom.Center);

@@ -46,7 +46,13 @@ namespace RainbowDash.Tests
                 _game.Frames(5, Keys.Space);
                 Assert.True(player.Position.Y < y - 50);
 
-                for (int i = 0; i < 2000 && !player.IsExpired; i++) { _game.Frame(); }
+                // The ball rests at 320 here; lower down it has left the blocks, and Space no longer lifts it.
+                for (int i = 0; i < 2000 && !player.IsExpired; i++)
+                {
+                    float before = player.Position.Y;
+                    _game.Frame(before > 400 ? new[] { Keys.Space } : null);
+                    Assert.True(before <= 400 || player.Position.Y > before);
+                }
                 Assert.True(player.IsExpired);
                 Assert.IsType<Room_Play>(RoomManager.CurrentRoom);
                 Assert.NotSame(level, GameFixture.First<LevelControl>());

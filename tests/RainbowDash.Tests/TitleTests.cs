@@ -37,6 +37,8 @@ namespace RainbowDash.Tests
                 Assert.NotNull(GameFixture.First<ButtonChangeLevel>());
                 Assert.NotNull(GameFixture.First<ButtonChangeTheme>());
                 Assert.NotEmpty(previewBlocks());
+                var parts = (System.Collections.Generic.List<Sprite>)GameFixture.Field(GameFixture.First<TitleScreenUI>().TitleScreenImage, "_sprites");
+                Assert.True(parts[6].Depth > parts[7].Depth, "the OK button's shadow is drawn behind the button");
                 Assert.Equal("menu_track", MediaPlayer.Queue.ActiveSong.Name);
             });
         }

@@ -40,10 +40,10 @@ namespace RainbowDash
 			block_controller = new BlockController(new LevelData(new LevelData.BlockData[0]), scrolling_background);
 
 			// The same starting floor as in a level.
-			Block temp_temp_block = new Block(-20, GameRoot.SCREENHEIGHT - 50, 2000 + (GameRoot.SCREENWIDTH - 1280), 500, -1);
-			temp_temp_block.HasPointValue = false;
-			block_controller.AddBlock(temp_temp_block);
-			_last_end_y = (int)temp_temp_block.Position.Y;
+			Block starting_floor = new Block(-20, GameRoot.SCREENHEIGHT - 50, 2000 + (GameRoot.SCREENWIDTH - 1280), 500, -1);
+			starting_floor.HasPointValue = false;
+			block_controller.AddBlock(starting_floor);
+			_last_end_y = (int)starting_floor.Position.Y;
 		}
 
 		public override void onUpdate(GameTime gameTime)

@@ -30,11 +30,11 @@ namespace RainbowDash
 
 			// Starting floor with index -1 and no colour; its width grows by however much the
 			// screen is wider than 1280, e.g. 1920 wide gives 2640.
-			Block temp_temp_block = new Block(-20, GameRoot.SCREENHEIGHT - 50, 2000 + (GameRoot.SCREENWIDTH - 1280), 500, -1);
+			Block starting_floor = new Block(-20, GameRoot.SCREENHEIGHT - 50, 2000 + (GameRoot.SCREENWIDTH - 1280), 500, -1);
 			// The starting floor is not one of the level's blocks, so landing on it must not count
 			// towards the score.
-			temp_temp_block.HasPointValue = false;
-			block_controller.AddBlock(temp_temp_block);
+			starting_floor.HasPointValue = false;
+			block_controller.AddBlock(starting_floor);
 		}
 
 		public override void onUpdate(GameTime gameTime)

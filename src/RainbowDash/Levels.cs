@@ -11,7 +11,7 @@ namespace RainbowDash
         /// This must equal the number of numbered cases in Get. Adding a level means adding a case
         /// and raising this count together, or the extra id falls through to the fallback level.
         /// </summary>
-        public const int AVAILABLELEVELECOUNT = 10;
+        public const int AVAILABLELEVELCOUNT = 10;
 
         /// <summary>
         /// Only ids 1 to 10 map to a real level. Any other value, including 0, negative numbers and
@@ -789,7 +789,7 @@ namespace RainbowDash
                      ,new LevelData.BlockData( 17850, 410, 150, 250 )
 
                      ,new LevelData.BlockData( 18000, 410, 150, 300 )
-                     ,new LevelData.BlockData( 18000, AVAILABLELEVELECOUNT, 150, 300 ) 
+                     ,new LevelData.BlockData( 18000,  10, 150, 300 ) 
 
                     // #1
                     ,new LevelData.BlockData( 17000, 660,  150, 100 )
@@ -811,7 +811,7 @@ namespace RainbowDash
                      ,new LevelData.BlockData( 16150, 410, 150, 250 )
 
                      ,new LevelData.BlockData( 16000, 410, 150, 300 )
-                     ,new LevelData.BlockData( 16000, AVAILABLELEVELECOUNT, 150, 300 ) 
+                     ,new LevelData.BlockData( 16000,  10, 150, 300 ) 
 
                     // #2
                     ,new LevelData.BlockData( 14750, 170, 300, 100 )
@@ -2262,7 +2262,7 @@ namespace RainbowDash
                          ,new LevelData.BlockData( 17850, 410, 150, 250 )
 
                          ,new LevelData.BlockData( 18000, 410, 150, 300 )
-                         ,new LevelData.BlockData( 18000, AVAILABLELEVELECOUNT, 150, 300 ) 
+                         ,new LevelData.BlockData( 18000,  10, 150, 300 ) 
 
                          ,new LevelData.BlockData( 17000, 660,  150, 100 )
                          
@@ -2283,7 +2283,7 @@ namespace RainbowDash
                         ,new LevelData.BlockData( 16150, 410, 150, 250 )
 
                         ,new LevelData.BlockData( 16000, 410, 150, 300 )
-                        ,new LevelData.BlockData( 16000, AVAILABLELEVELECOUNT, 150, 300 ) 
+                        ,new LevelData.BlockData( 16000,  10, 150, 300 ) 
                     },
 
                      // #51

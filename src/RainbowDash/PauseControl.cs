@@ -37,14 +37,14 @@ namespace RainbowDash
 			// button and turns off its touch and mouse input.
 			ShouldDraw = ShouldDrawButtonUI;
 
-			Texture2D text = ContentHolder.Get(AvailableTextures.pause_ui_symbol);
+			Texture2D symbol = ContentHolder.Get(AvailableTextures.pause_ui_symbol);
 			Texture2D button = ContentHolder.Get(AvailableTextures.pause_ui_button);
 			// The sprite depths set around the 0.3 base put the symbol in front of the button and
 			// the shadow behind it.
 			_button = new SpriteWithUIColorIndex(button, 3);
 			_button.AutoOrigin(DrawFrom.Center);
 			_button.Depth = _depth - 0.0001f;
-			_symbol = new Sprite(text);
+			_symbol = new Sprite(symbol);
 			_symbol.AutoOrigin(DrawFrom.Center);
 			_symbol.Color = Settings.BackgroundColor;
 			_symbol.Depth = _depth - 0.0002f;

@@ -218,10 +218,10 @@ namespace RainbowDash
 			// Speed is saved before friction flips it. A downward speed plus an upward push means
 			// the ball landed on top of the block.
 			var saved_speed_y = _speed.Y;
-			var value = CollisionTranslating.RectRect(Collider, block.Collider);
-			Position += value;
-			processFriction(value, new Vector2(FRICTION_X, FRICTION_Y));
-			if (value.Y < 0 && saved_speed_y >= 0)
+			var translation = CollisionTranslating.RectRect(Collider, block.Collider);
+			Position += translation;
+			processFriction(translation, new Vector2(FRICTION_X, FRICTION_Y));
+			if (translation.Y < 0 && saved_speed_y >= 0)
 			{
 				_touching_ground = true;
 				_ground_top = block.Collider.Top;

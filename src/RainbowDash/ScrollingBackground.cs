@@ -105,7 +105,7 @@ namespace RainbowDash
 	}
 
 	/// <summary>
-	/// RenderCanvas for the SrollingBackground.
+	/// RenderCanvas for the ScrollingBackground.
 	/// This canvas should always be updated to be next to the other canvas when going off screen and the RenderCanvas clear functionality should be used.
 	/// The X position of the background canvas should never exceed the width of the background canvas.
 	/// </summary>

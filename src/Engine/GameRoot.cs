@@ -70,11 +70,11 @@ namespace Engine
             var screen_height = Android.Content.Res.Resources.System.DisplayMetrics.HeightPixels;
 
             //Get ratio from height, then calculate width
-            float ratio = ((float)720) / ((float)screen_height);
+            float ratio = (float)SCREENHEIGHT / screen_height;
 
             // Example: a 1920x1080 display gives ratio 720/1080 = 0.667, so SCREENWIDTH = 1280.
             // The int cast truncates any fraction.
-            SCREENWIDTH = (int)((float)screen_width * ratio);
+            SCREENWIDTH = (int)(screen_width * ratio);
         }
         /// <summary>
         /// The arguments are height first, then width. It uses the same math as above on given
@@ -82,9 +82,9 @@ namespace Engine
         /// </summary>
         void setScreenWidth(int fake_display_height, int fake_display_width)
         {
-            float ratio = ((float)720) / ((float)fake_display_height);
+            float ratio = (float)SCREENHEIGHT / fake_display_height;
 
-            SCREENWIDTH = (int)((float)fake_display_width * ratio);
+            SCREENWIDTH = (int)(fake_display_width * ratio);
 
             System.Console.WriteLine("----- Fake Screen Size Enabled ------");
             System.Console.WriteLine("Width: " + SCREENWIDTH);
@@ -124,8 +124,7 @@ namespace Engine
                 Persistent = false
             }.Initialize();
 
-            Room_Main room_main = new Room_Main();
-            room_main.Initialize();
+            new Room_Main().Initialize();
             RoomManager.ChangeRoom<Room_Main>();
         }
 

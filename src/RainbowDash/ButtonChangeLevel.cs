@@ -48,7 +48,7 @@ namespace RainbowDash
 			_arrow_sprite.Draw(spriteBatch, Position);
 			spriteBatch.DrawString(Localizer.GetFont(Localizer.Fonts.font_48), Localizer.GetString(Localizer.Strings.Level), new Vector2(Position.X, Position.Y - _sprite.Texture.Height / 2f - 8), Settings.CurrentColorPalette.UIColors[3], HAlignment.Center, VAlignment.Bottom, depth: 0.35f);
 			// Levels above 10 are labelled with an infinity symbol instead of a number.
-			if (Room_Main.CurrentLevelID <= 10)
+			if (Room_Main.CurrentLevelID <= Levels.AVAILABLELEVELCOUNT)
 				spriteBatch.DrawString(ContentHolder.Get(AvailableFonts.jellee_48), Room_Main.CurrentLevelID.ToString(), Position, Settings.CurrentColorPalette.UIColors[0], HAlignment.Center, VAlignment.Center, depth: _sprite.Depth - 0.0002f);
 			else
 			{

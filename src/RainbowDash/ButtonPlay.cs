@@ -130,9 +130,8 @@ namespace RainbowDash
             }
             else
             {
-                Languages lang = Localizer.CurrentLanguage;
                 // Japanese text uses the jellee 34 font, not the one the localizer picks.
-                if(lang == Languages.JA)
+                if(Localizer.CurrentLanguage == Languages.JA)
                 {
                     button_font = ContentHolder.Get(AvailableFonts.jellee_34);
                 }
@@ -145,7 +144,7 @@ namespace RainbowDash
 
             // Label depth 0.24 is below the button's 0.25, so the text sorts in front of the
             // sprite.
-            spriteBatch.DrawString(button_font, ok_str, new Vector2(Position.X, Position.Y), Settings.CurrentColorPalette.UIColors[3],
+            spriteBatch.DrawString(button_font, ok_str, Position, Settings.CurrentColorPalette.UIColors[3],
                 HAlignment.Center, VAlignment.Center, depth: 0.24f);
         }
 
@@ -153,7 +152,7 @@ namespace RainbowDash
         {
             // Level ids up to 10 are the fixed levels; any higher id opens the endless room, which
             // takes no level id.
-            if(Room_Main.CurrentLevelID <= 10)
+            if(Room_Main.CurrentLevelID <= Levels.AVAILABLELEVELCOUNT)
             {
                 RoomManager.ChangeRoom<Room_Play>(Room_Main.CurrentLevelID);
             }

@@ -73,8 +73,7 @@ namespace RainbowDash
             }
             else
             {
-                Languages lang = Localizer.CurrentLanguage;
-                if (lang == Languages.JA)
+                if (Localizer.CurrentLanguage == Languages.JA)
                 {
                     button_font = ContentHolder.Get(AvailableFonts.jellee_34);
                 }
@@ -85,7 +84,7 @@ namespace RainbowDash
                 ok_str = Localizer.GetString(Localizer.Strings.OK);
             }
 
-            spriteBatch.DrawString(button_font, ok_str, new Vector2(Position.X, Position.Y),
+            spriteBatch.DrawString(button_font, ok_str, Position,
                 Settings.BackgroundColor, HAlignment.Center, VAlignment.Center, depth: _depth - 0.0003f);
         }
 

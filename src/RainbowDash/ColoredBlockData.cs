@@ -12,7 +12,7 @@ namespace RainbowDash
         /// <summary>
         /// 7 of 20 gives 35; the cast truncates, so 199 of 200 gives 99, not 100.
         /// </summary>
-        public int PercentCleared { get { return (int)(((float)ColoredCount / (float)TotalCount) * 100); } }
+        public int PercentCleared { get { return (int)((float)ColoredCount / TotalCount * 100); } }
         public int[] ColorIndexArray { get; private set; }
         public ColoredBlockData(int colored_count, int total_count, int[] color_index_array)
         {

@@ -23,10 +23,9 @@ namespace RainbowDash
             // Centre of the border panel, so its top-left corner lands at (20, 20).
             Position = new Vector2(20 + ContentHolder.Get(AvailableTextures.score_ui_border_panel).Width / 2, 20 + ContentHolder.Get(AvailableTextures.score_ui_border_panel).Height / 2);
 
-            float depth = 0.3f;
             _sprite = new SpriteWithUIColorIndex(ContentHolder.Get(AvailableTextures.score_ui_panel), ui_color_index: 1);
             _sprite.AutoOrigin(DrawFrom.Center);
-            _sprite.Depth = depth;
+            _sprite.Depth = 0.3f;
 
             _border_panel_sprite = new SpriteWithUIColorIndex(ContentHolder.Get(AvailableTextures.score_ui_border_panel), ui_color_index: 3);
             _border_panel_sprite.AutoOrigin(DrawFrom.Center);

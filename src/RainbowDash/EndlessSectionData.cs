@@ -76,8 +76,7 @@ namespace RainbowDash
                 BlockData data = section[i];
                 // Shifted copies are made, so the caller's blocks are left unchanged. Colour and
                 // spawn state are not carried over.
-                BlockData new_data = new BlockData(data.X - leftmost, data.Y, data.Width, data.Height);
-                new_section[i] = new_data;
+                new_section[i] = new BlockData(data.X - leftmost, data.Y, data.Width, data.Height);
             }
             
             LevelBlockData = new_section;
@@ -102,8 +101,7 @@ namespace RainbowDash
             for(int i = 0; i < LevelBlockData.Length; i++)//Clone because LevelBlockData is a class
             {
                 BlockData original_data = LevelBlockData[i];
-                BlockData new_data = new BlockData(original_data.X, original_data.Y, original_data.Width, original_data.Height);
-                block_data[i] = new_data;
+                block_data[i] = new BlockData(original_data.X, original_data.Y, original_data.Width, original_data.Height);
             }
             section_data.LevelBlockData = block_data;
 

@@ -88,10 +88,9 @@ namespace RainbowDash
 					pause_control.IsExpired = true;
 					_level_finished = true;
 					player.FinishedLevel();
-					Action execute_action = () => { _level_end_dialog = new LevelEndDialog(getColoredBlockData(), _level_id); };
 					// The results dialog opens 1100 after the level finishes, letting the closing
 					// blocks arrive first.
-					new TimedExecution(1100, execute_action);
+					new TimedExecution(1100, () => { _level_end_dialog = new LevelEndDialog(getColoredBlockData(), _level_id); });
 				}
 			}
 		}
@@ -118,8 +117,7 @@ namespace RainbowDash
 			{
 				// The closing blocks sit end to end after the final block plus the level's end
 				// offset, each pre-coloured with one palette colour.
-				Block temp_block = new Block((int)Math.Truncate(final_block.Position.X + final_block.Width + level_end_offset + i * width), GameRoot.SCREENHEIGHT - height, width, height, 0, color_index: i);
-				block_controller.AddBlock(temp_block);
+				block_controller.AddBlock(new Block((int)Math.Truncate(final_block.Position.X + final_block.Width + level_end_offset + i * width), GameRoot.SCREENHEIGHT - height, width, height, 0, color_index: i));
 			}
 		}
 	}

@@ -74,14 +74,14 @@ namespace RainbowDash
             if(_current_endless_score > _best_endless_score)
             {
                 _best_endless_score = _current_endless_score;
-                SaveDataHandler.SaveData(_current_endless_score.ToString(), "endless_save.txt");
+                SaveDataHandler.SaveData(_current_endless_score.ToString(), Settings.EndlessSavePath);
             }
         }
 
         private int loadEndlessScore()
         {
             int val = 0;
-            var data = SaveDataHandler.LoadData("endless_save.txt");
+            var data = SaveDataHandler.LoadData(Settings.EndlessSavePath);
 
             if(data != null)
             {

@@ -131,19 +131,18 @@ namespace RainbowDash
 			SpriteWithUIColorIndex border_sprite = new SpriteWithUIColorIndex(border, 3);
 			border_sprite.AutoOrigin(DrawFrom.Center);
 			border_sprite.Depth = base_depth;
-			pause_ui_sprites.Add(border_sprite as Sprite);
+			pause_ui_sprites.Add(border_sprite);
 			SpriteWithUIColorIndex pause_sprite = new SpriteWithUIColorIndex(pause, 1);
 			pause_sprite.AutoOrigin(DrawFrom.Center);
 			pause_sprite.Depth = base_depth - 0.0001f;
-			pause_ui_sprites.Add(pause_sprite as Sprite);
+			pause_ui_sprites.Add(pause_sprite);
 			// Pause panel centred horizontally at height 360; its title text is drawn slightly in
 			// front of the panel at the same centre.
 			_pause_ui = new MultiImageElement(new Vector2(GameRoot.SCREENWIDTH / 2, 360), pause_ui_sprites);
-			Action<SpriteBatch> extra_drawing = (spriteBatch) =>
+			_pause_ui.ExtraDrawing = (spriteBatch) =>
 			{
-				spriteBatch.DrawString(Localizer.GetFont(Localizer.Fonts.font_48), Localizer.GetString(Localizer.Strings.Paused), new Vector2(_pause_ui.Position.X, _pause_ui.Position.Y), Settings.BackgroundColor, HAlignment.Center, VAlignment.Center, depth: base_depth - 0.0002f);
+				spriteBatch.DrawString(Localizer.GetFont(Localizer.Fonts.font_48), Localizer.GetString(Localizer.Strings.Paused), _pause_ui.Position, Settings.BackgroundColor, HAlignment.Center, VAlignment.Center, depth: base_depth - 0.0002f);
 			};
-			_pause_ui.ExtraDrawing = extra_drawing;
 		}
 
 		private void destroyPauseUI()

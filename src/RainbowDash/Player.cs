@@ -170,9 +170,7 @@ namespace RainbowDash
 		{
 			// The step is 0.8% of the remaining distance, so the pull eases off near the centre.
 			// At 100 pixels away it moves 0.8 pixels this frame.
-			var new_pos = VectorMath.MoveTowards(new Vector2(Position.X, Position.Y), new Vector2(DEST_X, Position.Y), Math.Abs(Position.X - DEST_X) * 0.008f);
-			Position.X = new_pos.X;
-			Position.Y = new_pos.Y;
+			Position = VectorMath.MoveTowards(Position, new Vector2(DEST_X, Position.Y), Math.Abs(Position.X - DEST_X) * 0.008f);
 		}
 
 		private void processMovement(GameTime gameTime)

@@ -53,7 +53,7 @@ namespace RainbowDash
             // Each media call is wrapped separately so one failing call does not stop the others
             // or the room switch.
             Utilities.Try(delegate { MediaPlayer.Stop(); });
-			Utilities.Try(delegate { MediaPlayer.Play(ContentHolder.Get(Engine.AvailableMusic.menu_track)); });
+			Utilities.Try(delegate { MediaPlayer.Play(ContentHolder.Get(AvailableMusic.menu_track)); });
 			Utilities.Try(delegate { MediaPlayer.IsRepeating = true; });
 			CreateLevelPreview(_current_level_id);
 
@@ -69,7 +69,7 @@ namespace RainbowDash
             SFXPlayer.Play(AvailableSounds.die, 1f, 0f, 0f);
 
 			Utilities.Try(delegate { MediaPlayer.Stop(); });
-			Utilities.Try(delegate { MediaPlayer.Play(ContentHolder.Get(Engine.AvailableMusic.gameplay_track)); });
+			Utilities.Try(delegate { MediaPlayer.Play(ContentHolder.Get(AvailableMusic.gameplay_track)); });
 			Utilities.Try(delegate { MediaPlayer.IsRepeating = true; });
 		}
 
@@ -77,7 +77,7 @@ namespace RainbowDash
         {
             // Any id above 10 selects the endless preview, so 11 shows endless and 1 to 10 show a
             // level.
-            int mode = level_id > 10 ? 1 : 0;
+            int mode = level_id > Levels.AVAILABLELEVELCOUNT ? 1 : 0;
 
             // Old previews are expired before a new one is made, so only one preview is live at a
             // time.

@@ -16,7 +16,7 @@ namespace RainbowDash
 		/// <summary>
 		/// The height of the scrolling background.
 		/// </summary>
-		public const int HEIGHT = 720;
+		public const int HEIGHT = GameRoot.SCREENHEIGHT;
 
 		/// <summary>
 		/// Static so Player can reach the canvases before any background instance exists.

@@ -25,8 +25,8 @@ namespace RainbowDash
 		public override void onKeyDown(KeyboardEventArgs e)
 		{
 			base.onKeyDown(e);
-			// Key code 179 is also treated as pause, next to Keys.Pause.
-			if (e.Key == Keys.Pause || (int)e.Key == 179)
+			// The media play/pause key is also treated as pause, next to Keys.Pause.
+			if (e.Key == Keys.Pause || e.Key == Keys.MediaPlayPause)
 				_paused = _paused.Invert();
 		}
 

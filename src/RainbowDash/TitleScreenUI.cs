@@ -58,21 +58,19 @@ namespace RainbowDash
         /// <summary>
         /// One slot per numbered level, 1 to 10. A null slot means that level has no save.
         /// </summary>
-        private ColoredBlockData[] _best_scores = new ColoredBlockData[10];
+        private ColoredBlockData[] _best_scores = new ColoredBlockData[Levels.AVAILABLELEVELCOUNT];
         private int _endless_best;
 
         public TitleScreenUI()
         {
             ReloadBestScores();
 
-            List<Sprite> title_image_parts = getTitleImageSprites();
-
             _title_screen_image = new MultiImageElement(
                 new Vector2(
                     GameRoot.SCREENWIDTH / 2f,
                     426 + _whole_ui_offset.Y
                 ),
-                title_image_parts,
+                getTitleImageSprites(),
                 null
             );
         }
@@ -86,8 +84,6 @@ namespace RainbowDash
             List<Sprite> sprites = new List<Sprite>();
 
             int corner_cutoff_offset = 7;
-
-            Color[] colors = Settings.CurrentColorPalette.UIColors;
 
             Texture2D handle_texture = ContentHolder.Get(AvailableTextures.tv_parts_handle);
             Texture2D inner_border_texture = ContentHolder.Get(AvailableTextures.tv_parts_inner_border);
@@ -178,7 +174,7 @@ namespace RainbowDash
                 }
             }
 
-            string endless_string = SaveDataHandler.LoadData("endless_save.txt");
+            string endless_string = SaveDataHandler.LoadData(Settings.EndlessSavePath);
             if (endless_string != null)
             {
                 // Throws FormatException if the endless save does not hold a plain integer.
@@ -228,7 +224,7 @@ namespace RainbowDash
             string text;
             // IDs 1 to 10 are the numbered levels, and anything higher shows the endless best. An
             // ID of 0 or below would index out of range.
-            if(Room_Main.CurrentLevelID <= 10)
+            if(Room_Main.CurrentLevelID <= Levels.AVAILABLELEVELCOUNT)
             {
                 ColoredBlockData data = _best_scores[Room_Main.CurrentLevelID - 1];
                 if(data != null)
